@@ -123,3 +123,6 @@ namespace Siemens.Welrator.Hmi.Utah.Communication
         public string PhysicId { get; set; }
     }
 }
+
+namespace Siemens.Welrator.Hmi.Utah.Communication.Interfaces { internal class NamespaceAnchor { } }
+namespace Siemens.Welrator.Hmi.Utah.Communication.Managers { internal class NamespaceAnchor { } }

@@ -8,6 +8,7 @@ using Siemens.Welrator.Hmi.Utah.Common.Localize;
 using Siemens.Welrator.Hmi.Utah.Common.Services;
 using Siemens.Welrator.Hmi.Utah.Device;
 using Siemens.Welrator.Hmi.Utah.Scripting;
+using Siemens.Welrator.Hmi.Utah.AddIn;
 
 namespace Siemens.Welrator.Hmi.Utah.Device
 {

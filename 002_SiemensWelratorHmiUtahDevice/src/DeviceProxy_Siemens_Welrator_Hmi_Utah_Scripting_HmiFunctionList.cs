@@ -15,7 +15,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     /// DeviceProxy class for the corresponding HmiObject class
     /// </summary>
     [NonReusable, ComparisonStyle(ComparisonStyles.Default)]
-    public class DeviceProxy_Siemens_Welrator_Hmi_Utah_Scripting_HmiFunctionList : Siemens.Welrator.Hmi.Utah.DesignTime.Proxies.DeviceProxy
+    public class DeviceProxy_Siemens_Welrator_Hmi_Utah_Scripting_HmiFunctionList : Siemens.Welrator.Hmi.Utah.Device.DeviceProxy
     {
         /// <summary>
         /// Weak reference to the AllowedSystemFunctions

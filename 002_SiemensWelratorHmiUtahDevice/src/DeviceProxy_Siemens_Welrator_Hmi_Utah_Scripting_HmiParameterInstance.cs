@@ -15,7 +15,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     /// DeviceProxy class for the corresponding HmiObject class
     /// </summary>
     [NonReusable, ComparisonStyle(ComparisonStyles.Default), ExcludeFromAudit, TypeConverter(typeof(Siemens.Welrator.Hmi.Utah.Common.Localize.LocalizableTypeConverter))]
-    public class DeviceProxy_Siemens_Welrator_Hmi_Utah_Scripting_HmiParameterInstance : Siemens.Welrator.Hmi.Utah.DesignTime.Proxies.DeviceProxy
+    public class DeviceProxy_Siemens_Welrator_Hmi_Utah_Scripting_HmiParameterInstance : Siemens.Welrator.Hmi.Utah.Device.DeviceProxy
     {
         /// <summary>
         /// stores reference to <see cref="BaseHmiObject"/>

@@ -14,7 +14,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     /// DeviceProxy class for the corresponding HmiObject class
     /// </summary>
     [NoReplace]
-    public class DeviceProxy_Siemens_Welrator_Hmi_Utah_Scripting_HmiSystemFunction : Siemens.Welrator.Hmi.Utah.DesignTime.Proxies.DeviceProxy
+    public class DeviceProxy_Siemens_Welrator_Hmi_Utah_Scripting_HmiSystemFunction : Siemens.Welrator.Hmi.Utah.Device.DeviceProxy
     {
         /// <summary>
         /// stores reference to <see cref="BaseHmiObject"/>
