@@ -7,7 +7,7 @@ using Siemens.Welrator.Hmi.Utah.Common.Base;
 
 namespace Siemens.Welrator.Hmi.Utah.Scheduler
 {
-    public enum SchedulerMode { Once, RunFast, RunMedium, RunSlow, DAILY, WEEKLY, MONTHLY, YEARLY, TIME, SCREEN_CHANGE, USER_CHANGE, RUNTIME_STOP, ALARM_BUFFER_OVERFLOW }
+    public enum SchedulerMode { RunSlow, RunMedium, RunFast, Once, DAILY, WEEKLY, MONTHLY, YEARLY, TIME, SCREEN_CHANGE, USER_CHANGE, RUNTIME_STOP, ALARM_BUFFER_OVERFLOW }
 
     /// <summary>The event that starts a job.</summary>
     public interface IJobEvent { }
