@@ -1,7 +1,7 @@
 using System;
 using Xunit;
 
-namespace Device.TP170MI06_V0508.Tests
+namespace Device
 {
     /// <summary>Checks a range rule at its edges: both ends pass, one step past each fails.</summary>
     internal static class Edges
