@@ -1,6 +1,5 @@
 // Stand-in for the engineering host: the Curve objects (trend curves) that the device proxies wrap. They store what is set.
 // Not the host's code.
-using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;

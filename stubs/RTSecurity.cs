@@ -1,9 +1,7 @@
 // Stand-in for the engineering host: the RTSecurity objects (runtime authorizations, groups, users, security settings) that the device proxies wrap. They store what is set.
 // Not the host's code.
-using System;
 using System.Collections;
 using System.ComponentModel;
-using System.Drawing;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 
 namespace Siemens.Welrator.Hmi.Utah.RTSecurity

@@ -1,7 +1,6 @@
 // Stand-in for the engineering host: the Scheduler objects (jobs) that the device proxies wrap. They store what is set.
 // Not the host's code.
 using System;
-using System.Collections;
 using System.Drawing;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 
