@@ -4,8 +4,9 @@ using Siemens.Welrator.Hmi.Utah.Device;
 using Siemens.Welrator.Hmi.Utah.Scheduler;
 using Xunit;
 
-namespace Device.OP170BI06_V0604.Tests
+namespace Device
 {
+    /// <summary>Scheduler jobs, run against each device's own proxy.</summary>
     public class SchedulerTests
     {
         [Fact]
@@ -28,9 +29,7 @@ namespace Device.OP170BI06_V0604.Tests
 
             Assert.Equal(48, DeviceProxy_Siemens_Welrator_Hmi_Utah_Scheduler_HmiJob.MaxNrOfInstances);
             Assert.False(DeviceProxy_Siemens_Welrator_Hmi_Utah_Scheduler_HmiJob.DisplaySecond);
-            Assert.Equal(new object[] { "(CycleTime = 1 AND (CycleUnit = 3 OR CycleUnit = 4)) AND Undeletable = 1", SchedulerMode.TIME, SchedulerMode.DAILY, SchedulerMode.WEEKLY,
-                    SchedulerMode.MONTHLY, SchedulerMode.YEARLY, SchedulerMode.RUNTIME_STOP, SchedulerMode.SCREEN_CHANGE, SchedulerMode.USER_CHANGE, SchedulerMode.ALARM_BUFFER_OVERFLOW },
-                DeviceProxy_Siemens_Welrator_Hmi_Utah_Scheduler_HmiJob.JobEventRange);
+            Assert.Equal(Expected.JobEventRange, DeviceProxy_Siemens_Welrator_Hmi_Utah_Scheduler_HmiJob.JobEventRange);
         }
     }
 }

@@ -8,9 +8,9 @@ using Siemens.Welrator.Hmi.Utah.Device;
 using Siemens.Welrator.Hmi.Utah.Scripting;
 using Xunit;
 
-namespace Device.TP170MI06_V0508.Tests
+namespace Device
 {
-    /// <summary>An add-in type, as an add-in assembly of this device declares it.</summary>
+    /// <summary>An add-in type, as an add-in assembly of the device declares it.</summary>
     public class DeviceProxy_Siemens_Welrator_Hmi_Utah_AllowedSystemFunctions
     {
         public static Guid[] AllowedSystemFunctions
@@ -19,6 +19,7 @@ namespace Device.TP170MI06_V0508.Tests
         }
     }
 
+    /// <summary>Function lists, entries, parameters and system functions, run against each device's own proxies.</summary>
     public class ScriptingTests
     {
         private static readonly string Output = AppDomain.CurrentDomain.BaseDirectory;
@@ -34,27 +35,27 @@ namespace Device.TP170MI06_V0508.Tests
         [Fact]
         public void Allowed_system_functions_are_the_built_in_ones_then_this_devices_add_ins()
         {
-            string device = Path.Combine(Output, "AddIns", "TP170MI06_V0508");
+            string device = Path.Combine(Output, "AddIns", Expected.DeviceName);
             Directory.CreateDirectory(device);
             File.Copy(typeof(ScriptingTests).Assembly.Location, Path.Combine(device, "AddIn.dll"), true);
             Environment.SetEnvironmentVariable("HMI_ADDIN_FOLDER", Path.Combine(Output, "AddIns"));
             Guid[] functions = DeviceProxy_Siemens_Welrator_Hmi_Utah_Scripting_HmiFunctionList.AllowedSystemFunctions;
             Directory.Delete(device, true);
 
-            Assert.Equal(31, functions.Length);
-            Assert.Equal(new Guid("{BE740847-CF31-4C82-9238-9F0D1B68E626}"), functions[0]);
-            Assert.Equal(new Guid("{EA2E0C7C-99DB-47D0-86FA-57D3F372998D}"), functions[27]);
-            Assert.Equal(new[] { "55555555", "11111111", "22222222" }, functions.Skip(28).Select(g => g.ToString().Substring(0, 8)));
+            Assert.Equal(Expected.BuiltInFunctions + 1 + Expected.FunctionsFromFiles.Length, functions.Length);
+            Assert.Equal(Expected.FirstFunction, functions[0]);
+            Assert.Equal(Expected.LastFunction, functions[Expected.BuiltInFunctions - 1]);
+            Assert.Equal(new[] { new Guid("{55555555-5555-5555-5555-555555555555}") }.Concat(Expected.FunctionsFromFiles), functions.Skip(Expected.BuiltInFunctions));
         }
 
         [Fact]
         public void Add_in_files_add_only_values_listed_for_this_device()
         {
             Guid[] none = Raw("NoAddIns");
-            Assert.Equal(28, none.Length);
+            Assert.Equal(Expected.BuiltInFunctions, none.Length);
             Guid[] withFiles = Raw("AddIns");
-            Assert.Equal(none, withFiles.Take(28));
-            Assert.Equal(new[] { new Guid("{11111111-1111-1111-1111-111111111111}"), new Guid("{22222222-2222-2222-2222-222222222222}") }, withFiles.Skip(28));
+            Assert.Equal(none, withFiles.Take(Expected.BuiltInFunctions));
+            Assert.Equal(Expected.FunctionsFromFiles, withFiles.Skip(Expected.BuiltInFunctions));
         }
 
         [Fact]
