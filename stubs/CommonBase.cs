@@ -96,9 +96,8 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
     public class RangeAttribute : Attribute
     {
         public RangeAttribute() { }
-        public RangeAttribute(params object[] values) { Values = values; }
-        public RangeAttribute(params string[] values) { Values = values; }
-        public object[] Values { get; private set; }
+        public RangeAttribute(params object[] values) { }
+        public RangeAttribute(params string[] values) { }
         public object MinValue { get; set; }
         public object MaxValue { get; set; }
     }
@@ -107,47 +106,39 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public class ApplicableTypesAttribute : Attribute
     {
-        public ApplicableTypesAttribute(params object[] arguments) { Arguments = arguments; }
-        public object[] Arguments { get; private set; }
+        public ApplicableTypesAttribute(params object[] arguments) { }
     }
 
     /// <summary>The number under which scripting offers an event.</summary>
     public class ScriptEventAttribute : Attribute
     {
-        public ScriptEventAttribute(object id) { Id = id; }
-        public object Id { get; private set; }
+        public ScriptEventAttribute(object id) { }
     }
 
     public class ScriptEventGroupAttribute : Attribute
     {
-        public ScriptEventGroupAttribute(string group) { Group = group; }
-        public string Group { get; private set; }
+        public ScriptEventGroupAttribute(string group) { }
     }
 
     /// <summary>How the host compares two objects of this type; the listed members are left out.</summary>
     public class ComparisonStyleAttribute : Attribute
     {
-        public ComparisonStyleAttribute(ComparisonStyles style, string ignoredMembers = "") { Style = style; IgnoredMembers = ignoredMembers; }
-        public ComparisonStyles Style { get; private set; }
-        public string IgnoredMembers { get; private set; }
+        public ComparisonStyleAttribute(ComparisonStyles style, string ignoredMembers = "") { }
     }
 
     public class CopyCompareAttribute : Attribute
     {
-        public CopyCompareAttribute(CopyModes mode) { Mode = mode; }
-        public CopyModes Mode { get; private set; }
+        public CopyCompareAttribute(CopyModes mode) { }
     }
 
     public class HandleAsAttribute : Attribute
     {
-        public HandleAsAttribute(string typeName) { TypeName = typeName; }
-        public string TypeName { get; private set; }
+        public HandleAsAttribute(string typeName) { }
     }
 
     public class VisiblePropertiesAttribute : Attribute
     {
-        public VisiblePropertiesAttribute(string[] names) { Names = names; }
-        public string[] Names { get; private set; }
+        public VisiblePropertiesAttribute(string[] names) { }
     }
 
     public class MaxTextLengthAttribute : Attribute
@@ -178,8 +169,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 
     public class AnimationBackColorAttribute : Attribute
     {
-        public AnimationBackColorAttribute(bool value) { Value = value; }
-        public bool Value { get; private set; }
+        public AnimationBackColorAttribute(bool value) { }
     }
 
     public class AnimationForeColorAttribute : AnimationBackColorAttribute

@@ -23,29 +23,16 @@ namespace Siemens.Welrator.Hmi.Utah.Communication
         {
             Name = name;
             Id = id;
-            AreaType = areaType;
         }
 
         public string Name { get; private set; }
         public int Id { get; private set; }
-        public Connection_AreaType AreaType { get; private set; }
     }
 
     /// <summary>The layout of an area pointer, as the device declares it.</summary>
     public class Connection_AreaType
     {
-        public Connection_AreaType(int min, int max, int minLength, int maxLength, int option, bool flag1, bool flag2)
-        {
-            Min = min; Max = max; MinLength = minLength; MaxLength = maxLength; Option = option; Flag1 = flag1; Flag2 = flag2;
-        }
-
-        public int Min { get; private set; }
-        public int Max { get; private set; }
-        public int MinLength { get; private set; }
-        public int MaxLength { get; private set; }
-        public int Option { get; private set; }
-        public bool Flag1 { get; private set; }
-        public bool Flag2 { get; private set; }
+        public Connection_AreaType(int min, int max, int minLength, int maxLength, int option, bool flag1, bool flag2) { }
     }
 
     public class HmiAddress : HmiObject
