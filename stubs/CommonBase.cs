@@ -83,7 +83,8 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 
     public enum UndoOperation { }
     public enum HexBinDecInputMode { }
-    public enum Formats { Bool, IntArbitrary, IntHex, IntSign }
+    [Flags]
+    public enum Formats { Bool = 1, IntArbitrary = 2, IntHex = 4, IntSign = 8 }
     public enum FieldTypes { TagValueBargraph }
     public enum ScriptEventKind { ExitField, OnSelectionChanged, SelectField }
     public enum ScriptEventType { Acknowledged, Arrived, Departed, LoopInAlarm }

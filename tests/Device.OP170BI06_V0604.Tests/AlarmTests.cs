@@ -50,6 +50,8 @@ namespace Device.OP170BI06_V0604.Tests
             Assert.Equal(100, DeviceProxy_Siemens_Welrator_Hmi_Utah_Message_HmiAnalogMessage.MaxNrOfInstances);
             Assert.Equal(FieldTypes.TagValueBargraph, DeviceProxy_Siemens_Welrator_Hmi_Utah_Message_HmiAnalogMessage.FieldTypes0);
             Assert.Equal(254, DeviceProxy_Siemens_Welrator_Hmi_Utah_Message_HmiAnalogMessage.MaxTextLength0);
+            // All four formats, each its own flag: under a plain enum the combination reads as one of them.
+            Assert.Equal("Bool, IntArbitrary, IntHex, IntSign", DeviceProxy_Siemens_Welrator_Hmi_Utah_Message_HmiAnalogMessage.Formats0.ToString());
             Assert.Equal(32, DeviceProxy_Siemens_Welrator_Hmi_Utah_Message_HmiMessageClass.MaxNrOfInstances);
             Assert.Equal(17, DeviceProxy_Siemens_Welrator_Hmi_Utah_Message_HmiMessageClass.ES2RT_Event.Count);
             Assert.Equal(32, DeviceProxy_Siemens_Welrator_Hmi_Utah_Message_HmiMessageGroup.MaxNrOfInstances);
