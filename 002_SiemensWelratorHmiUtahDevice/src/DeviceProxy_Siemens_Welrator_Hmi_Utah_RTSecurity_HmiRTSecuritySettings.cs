@@ -78,9 +78,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         {
             get
             {
-                // Returns a different generator string from the one the user, group, authorization
-                // and job proxies return.
-                return "ProTool2";
+                return "ProTool1";
             }
         }
 

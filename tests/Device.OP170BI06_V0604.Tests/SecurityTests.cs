@@ -53,6 +53,8 @@ namespace Device.OP170BI06_V0604.Tests
             Assert.Equal(50, DeviceProxy_Siemens_Welrator_Hmi_Utah_RTSecurity_HmiRTGroup.MaxNrOfInstances);
             Assert.Equal(32, DeviceProxy_Siemens_Welrator_Hmi_Utah_RTSecurity_HmiRTAuthorization.MaxNrOfInstances);
             Assert.Equal(40, DeviceProxy_Siemens_Welrator_Hmi_Utah_RTSecurity_HmiRTAuthorization.MaxLengthOfShortName);
+            // The settings go to the same runtime generator as the users, groups and authorizations.
+            Assert.Equal(DeviceProxy_Siemens_Welrator_Hmi_Utah_RTSecurity_HmiRTUser.ES2RT_GeneratorAssembly, DeviceProxy_Siemens_Welrator_Hmi_Utah_RTSecurity_HmiRTSecuritySettings.ES2RT_GeneratorAssembly);
             string pattern = DeviceProxy_Siemens_Welrator_Hmi_Utah_RTSecurity_HmiRTUser.ValidNamePattern;
             Assert.Matches(pattern, "Op1");
             Assert.DoesNotMatch(pattern, "Op 1");
