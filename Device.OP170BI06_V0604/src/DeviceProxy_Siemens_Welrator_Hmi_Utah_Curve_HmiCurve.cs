@@ -22,7 +22,7 @@ public class DeviceProxy_Siemens_Welrator_Hmi_Utah_Curve_HmiCurve : DeviceProxy
     /// Keeps a typed reference next to the base's IHmiObject reference, so each property can reach
     /// curve members without casting. The BaseHmiObject setter must keep the two in step.
     /// </summary>
-    public DeviceProxy_Siemens_Welrator_Hmi_Utah_Curve_HmiCurve(Siemens.Welrator.Hmi.Utah.Curve.HmiCurve BaseHmiObject):base((Siemens.Welrator.Hmi.Utah.Common.Base.IHmiObject)BaseHmiObject)
+    public DeviceProxy_Siemens_Welrator_Hmi_Utah_Curve_HmiCurve(Siemens.Welrator.Hmi.Utah.Curve.HmiCurve BaseHmiObject):base(BaseHmiObject)
     {
         this.baseHmiObject = BaseHmiObject;
         return;

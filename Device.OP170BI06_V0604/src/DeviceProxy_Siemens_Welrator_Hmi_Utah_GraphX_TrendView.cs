@@ -405,7 +405,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 		/// </summary>
 		public bool ButtonBarStyle_IsValid (short currentValue)
 		{
-			if (currentValue != (short)0)
+			if (currentValue != 0)
 				return false;
 			return true;
 		}

@@ -122,7 +122,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         /// </summary>
         public static int MaxMessageTextCount
         {
-            get { return ((int)(2)); }
+            get { return 2; }
         }
 
         /// <summary>
@@ -130,12 +130,12 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         /// </summary>
         public static int MaxNrOfInstances
         {
-            get { return ((int)(100)); }
+            get { return 100; }
         }
 
         public static int MaxTagFieldCount0
         {
-            get { return ((int)(8)); }
+            get { return 8; }
         }
 
         /// <summary>
@@ -144,27 +144,27 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         /// </summary>
         public static int MaxTextLength0
         {
-            get { return ((int)(254)); }
+            get { return 254; }
         }
 
         public static int MaxTextLength1
         {
-            get { return ((int)(320)); }
+            get { return 320; }
         }
 
         public static int MaxTextlistFieldCount0
         {
-            get { return ((int)(8)); }
+            get { return 8; }
         }
 
         public static int NestingDepth0
         {
-            get { return ((int)(2)); }
+            get { return 2; }
         }
 
         public static int NestingDepth1
         {
-            get { return ((int)(2)); }
+            get { return 2; }
         }
 
         [TypeConverter("Siemens.Welrator.Hmi.Utah.Common.Base.HmiTextTypeConverter, Common.Base.TypeConverters")]
@@ -176,10 +176,10 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         [Description("Message text (& fields & formatting)")]
         public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle DefaultText
         {
-            // The cast reaches members declared on HmiMessage. If the typed field is null, the
-            // cast passes and the member access throws.
-            get { return ((HmiMessage)(this.baseHmiObject)).DefaultText; }
-            set { ((HmiMessage)(this.baseHmiObject)).DefaultText = value; }
+            // These members are declared on HmiMessage. If the typed field is null, the member
+            // access throws.
+            get { return this.baseHmiObject.DefaultText; }
+            set { this.baseHmiObject.DefaultText = value; }
         }
 
         [TypeConverter(typeof(Siemens.Welrator.Hmi.Utah.Common.Base.IntegerTypeConverter))]
@@ -189,9 +189,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         [Description("Delay")]
         public int Delay
         {
-            // The underlying Delay is cast to int for the spin editor. A value outside the int
-            // range would not survive the cast unchanged.
-            get { return ((int)(this.baseHmiObject.Delay)); }
+            get { return this.baseHmiObject.Delay; }
             set { this.baseHmiObject.Delay = value; }
         }
 
@@ -203,7 +201,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         [Browsable(false)]
         public System.Collections.IList Es2rtMessageTexts
         {
-            get { return ((HmiMessage)(this.baseHmiObject)).Es2rtMessageTexts; }
+            get { return this.baseHmiObject.Es2rtMessageTexts; }
         }
 
         /// <summary>
@@ -285,8 +283,8 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         [Description("Message info text (& fields & formatting)")]
         public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle InfoText
         {
-            get { return ((HmiMessage)(this.baseHmiObject)).InfoText; }
-            set { ((HmiMessage)(this.baseHmiObject)).InfoText = value; }
+            get { return this.baseHmiObject.InfoText; }
+            set { this.baseHmiObject.InfoText = value; }
         }
 
         /// <summary>
@@ -330,8 +328,8 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         [Description("Message Class")]
         public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle MessageClass
         {
-            get { return ((HmiMessage)(this.baseHmiObject)).MessageClass; }
-            set { ((HmiMessage)(this.baseHmiObject)).MessageClass = value; }
+            get { return this.baseHmiObject.MessageClass; }
+            set { this.baseHmiObject.MessageClass = value; }
         }
 
         [TypeConverter(typeof(Siemens.Welrator.Hmi.Utah.Common.Base.MessageGroupTypeConverter))]
@@ -342,8 +340,8 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         [Description("Message Group")]
         public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle MessageGroup
         {
-            get { return ((HmiMessage)(this.baseHmiObject)).MessageGroup; }
-            set { ((HmiMessage)(this.baseHmiObject)).MessageGroup = value; }
+            get { return this.baseHmiObject.MessageGroup; }
+            set { this.baseHmiObject.MessageGroup = value; }
         }
 
         /// <summary>
@@ -358,8 +356,8 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         [Description("Unique message number for identication")]
         public uint MessageNumber
         {
-            get { return ((HmiMessage)(this.baseHmiObject)).MessageNumber; }
-            set { ((HmiMessage)(this.baseHmiObject)).MessageNumber = value; }
+            get { return this.baseHmiObject.MessageNumber; }
+            set { this.baseHmiObject.MessageNumber = value; }
         }
 
         [TypeConverter(typeof(Siemens.Welrator.Hmi.Utah.Common.Base.BooleanTypeConverter))]
@@ -369,8 +367,8 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         [Description("Reported yes/no")]
         public bool Reported
         {
-            get { return ((HmiMessage)(this.baseHmiObject)).Reported; }
-            set { ((HmiMessage)(this.baseHmiObject)).Reported = value; }
+            get { return this.baseHmiObject.Reported; }
+            set { this.baseHmiObject.Reported = value; }
         }
 
         [TypeConverter(typeof(Siemens.Welrator.Hmi.Utah.Common.Base.UIEnumTypeConverter))]

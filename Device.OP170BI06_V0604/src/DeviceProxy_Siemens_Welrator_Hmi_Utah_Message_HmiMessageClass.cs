@@ -148,7 +148,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     /// </summary>
     [
     Category("State"),
-    TextObjectProperties(TextTypeId=(int)1, MaxLength=(int)80, IsMultiline=(bool)false),
+    TextObjectProperties(TextTypeId=1, MaxLength=80, IsMultiline=false),
     Editor(typeof(Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace.UIHmiTextEditor), typeof(System.Drawing.Design.UITypeEditor)),
     TypeConverter(typeof(Siemens.Welrator.Hmi.Utah.Common.Base.HmiTextTypeConverter)),
     Description("Text to display at runtime for acknowledged messages"),
@@ -218,7 +218,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     /// </summary>
     [
     Category("(General)"),
-    TextObjectProperties(TextTypeId=(int)1, MaxLength=(int)80, IsMultiline=(bool)false),
+    TextObjectProperties(TextTypeId=1, MaxLength=80, IsMultiline=false),
     Editor(typeof(Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace.UIHmiTextEditor), typeof(System.Drawing.Design.UITypeEditor)),
     TypeConverter(typeof(Siemens.Welrator.Hmi.Utah.Common.Base.HmiTextTypeConverter)),
     Description("Short text to display at runtime to identify the class"),
@@ -553,7 +553,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     /// </summary>
     [
     Category("State"),
-    TextObjectProperties(TextTypeId=(int)1, MaxLength=(int)80, IsMultiline=(bool)false),
+    TextObjectProperties(TextTypeId=1, MaxLength=80, IsMultiline=false),
     Editor(typeof(Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace.UIHmiTextEditor), typeof(System.Drawing.Design.UITypeEditor)),
     TypeConverter(typeof(Siemens.Welrator.Hmi.Utah.Common.Base.HmiTextTypeConverter)),
     Description("Text to display at runtime for arrived messages"),
@@ -601,7 +601,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     /// </summary>
     [
     Category("State"),
-    TextObjectProperties(TextTypeId=(int)1, MaxLength=(int)80, IsMultiline=(bool)false),
+    TextObjectProperties(TextTypeId=1, MaxLength=80, IsMultiline=false),
     Editor(typeof(Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace.UIHmiTextEditor), typeof(System.Drawing.Design.UITypeEditor)),
     TypeConverter(typeof(Siemens.Welrator.Hmi.Utah.Common.Base.HmiTextTypeConverter)),
     Description("Text to display at runtime for departed messages"),

@@ -1048,7 +1048,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 		/// <summary>
 		/// The default holds a single Int16 entry of 1, so one message class is selected initially.
 		/// </summary>
-		[DefaultValue(new System.Int16 [] {(short)  1 })] 
+		[DefaultValue(new System.Int16 [] { 1 })] 
     [Siemens.Welrator.Hmi.Utah.GraphX.MapProperty("MessageClass")]
 		[Description("ShowMessageClass")] 
     [Editor(typeof(Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace.UIFacePlateGridCheckList), typeof(System.Drawing.Design.UITypeEditor))]

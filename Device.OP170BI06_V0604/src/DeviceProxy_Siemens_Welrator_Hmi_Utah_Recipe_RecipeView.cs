@@ -75,7 +75,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 		{ 
 			get
 			{ 
-				return (bool)true;
+				return true;
 			}
 		}
 		#endregion

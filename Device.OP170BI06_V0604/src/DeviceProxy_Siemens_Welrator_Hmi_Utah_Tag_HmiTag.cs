@@ -217,7 +217,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.AcquisitionCycle = (Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle)value;
+				baseHmiObject.AcquisitionCycle = value;
 			}
 		}
 
@@ -236,7 +236,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.AcquisitionTriggerMode = (Siemens.Welrator.Hmi.Utah.Tag.AcquisitionModes)value;
+				baseHmiObject.AcquisitionTriggerMode = value;
 			}
 		}
 
@@ -271,21 +271,20 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.Address = (Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle)value;
+				baseHmiObject.Address = value;
 			}
 		}
 
 
 		/// <summary>
-		/// Casts to HmiObject to reach members that HmiTag does not expose directly. This relies on
-		/// every HmiTag being an HmiObject. The other Can* and HasUniqueNames members use the same
-		/// cast.
+		/// Reads a member that HmiTag inherits from HmiObject. The other Can* and HasUniqueNames
+		/// members read the same way.
 		/// </summary>
 		public bool AddToParent
 		{
 			get
 			{
-				return ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)(this.baseHmiObject)).AddToParent;
+				return this.baseHmiObject.AddToParent;
 			}
 		}
 
@@ -307,7 +306,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.ArrayCount = (System.Int32)value;
+				baseHmiObject.ArrayCount = value;
 			}
 		}
 
@@ -326,7 +325,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 		{
 			get
 			{
-				return ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)(this.baseHmiObject)).CanCut;
+				return this.baseHmiObject.CanCut;
 			}
 		}
 
@@ -335,7 +334,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 		{
 			get
 			{
-				return ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)(this.baseHmiObject)).CanDelete;
+				return this.baseHmiObject.CanDelete;
 			}
 		}
 
@@ -344,7 +343,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 		{
 			get
 			{
-				return ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)(this.baseHmiObject)).CanPaste;
+				return this.baseHmiObject.CanPaste;
 			}
 		}
 
@@ -353,7 +352,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 		{
 			get
 			{
-				return ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)(this.baseHmiObject)).CanReplace;
+				return this.baseHmiObject.CanReplace;
 			}
 		}
 
@@ -384,7 +383,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.Comment = (System.String)value;
+				baseHmiObject.Comment = value;
 			}
 		}
 
@@ -409,7 +408,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.Connection = (Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle)value;
+				baseHmiObject.Connection = value;
 			}
 		}
 
@@ -436,7 +435,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.DataType = (Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle)value;
+				baseHmiObject.DataType = value;
 			}
 		}
 
@@ -461,7 +460,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 		{
 			get
 			{
-				return ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)(this.baseHmiObject)).HasUniqueNames;
+				return this.baseHmiObject.HasUniqueNames;
 			}
 		}
 
@@ -478,7 +477,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.JobNumber = (System.Int32)value;
+				baseHmiObject.JobNumber = value;
 			}
 		}
 
@@ -494,7 +493,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.Length = (System.Int32)value;
+				baseHmiObject.Length = value;
 			}
 		}
 
@@ -523,7 +522,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.LimitHigh = (Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle)value;
+				baseHmiObject.LimitHigh = value;
 			}
 		}
 
@@ -567,7 +566,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.LimitHighLow = (Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle)value;
+				baseHmiObject.LimitHighLow = value;
 			}
 		}
 
@@ -586,7 +585,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.LimitHighLowMessage = (System.Boolean)value;
+				baseHmiObject.LimitHighLowMessage = value;
 			}
 		}
 
@@ -609,7 +608,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.LimitHighLowMessageHandle = (Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle)value;
+				baseHmiObject.LimitHighLowMessageHandle = value;
 			}
 		}
 
@@ -631,7 +630,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.LimitHighMessage = (System.Boolean)value;
+				baseHmiObject.LimitHighMessage = value;
 			}
 		}
 
@@ -649,7 +648,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.LimitHighMessageHandle = (Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle)value;
+				baseHmiObject.LimitHighMessageHandle = value;
 			}
 		}
 
@@ -672,7 +671,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.LimitLow = (Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle)value;
+				baseHmiObject.LimitLow = value;
 			}
 		}
 
@@ -706,7 +705,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.LimitLowHigh = (Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle)value;
+				baseHmiObject.LimitLowHigh = value;
 			}
 		}
 
@@ -728,7 +727,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.LimitLowHighMessage = (System.Boolean)value;
+				baseHmiObject.LimitLowHighMessage = value;
 			}
 		}
 
@@ -746,7 +745,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.LimitLowHighMessageHandle = (Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle)value;
+				baseHmiObject.LimitLowHighMessageHandle = value;
 			}
 		}
 
@@ -765,7 +764,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.LimitLowMessage = (System.Boolean)value;
+				baseHmiObject.LimitLowMessage = value;
 			}
 		}
 
@@ -783,7 +782,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.LimitLowMessageHandle = (Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle)value;
+				baseHmiObject.LimitLowMessageHandle = value;
 			}
 		}
 
@@ -801,7 +800,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.LinearScaling = (System.Boolean)value;
+				baseHmiObject.LinearScaling = value;
 			}
 		}
 
@@ -820,7 +819,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.MultiplexArray = (Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle)value;
+				baseHmiObject.MultiplexArray = value;
 			}
 		}
 
@@ -856,7 +855,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.MultiplexIndex = (Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle)value;
+				baseHmiObject.MultiplexIndex = value;
 			}
 		}
 
@@ -875,7 +874,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.MultiplexTags = (Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle)value;
+				baseHmiObject.MultiplexTags = value;
 			}
 		}
 
@@ -957,7 +956,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.SortIndex = (System.Int32)value;
+				baseHmiObject.SortIndex = value;
 			}
 		}
 
@@ -974,7 +973,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.StartValue = (System.String)value;
+				baseHmiObject.StartValue = value;
 			}
 		}
 
@@ -991,7 +990,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.StructureEntry = (Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle)value;
+				baseHmiObject.StructureEntry = value;
 			}
 		}
 
@@ -1011,7 +1010,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.Symbol = (Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle)value;
+				baseHmiObject.Symbol = value;
 			}
 		}
 
@@ -1029,7 +1028,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.UpdateHierarchy = (System.Boolean)value;
+				baseHmiObject.UpdateHierarchy = value;
 			}
 		}
 
@@ -1051,7 +1050,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			set
 			{
-				baseHmiObject.UseMultiplexing = (System.Boolean)value;
+				baseHmiObject.UseMultiplexing = value;
 			}
 		}
 

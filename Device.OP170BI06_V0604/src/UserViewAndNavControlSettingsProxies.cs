@@ -500,7 +500,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
             // Read-only: this property has no setter.
             get
             {
-                return (object) GetIndexedValue("Object", typeof(Object));
+                return GetIndexedValue("Object", typeof(Object));
             }
         }
         #endregion

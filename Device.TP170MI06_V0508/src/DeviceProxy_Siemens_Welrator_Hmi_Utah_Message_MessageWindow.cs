@@ -964,7 +964,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
             // This property is read-only, with no setter, so the server object handle cannot be
             // replaced through this proxy.
             get {
-                return ((object)(this.GetIndexedValue("Object", typeof(object))));
+                return this.GetIndexedValue("Object", typeof(object));
             }
         }
         

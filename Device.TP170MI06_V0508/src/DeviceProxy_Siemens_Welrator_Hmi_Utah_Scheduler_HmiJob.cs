@@ -10,7 +10,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         /// no cast. The constructor and the BaseHmiObject setter both keep the two in step.
         /// </summary>
         private Siemens.Welrator.Hmi.Utah.Scheduler.HmiJob baseHmiObject;
-        public DeviceProxy_Siemens_Welrator_Hmi_Utah_Scheduler_HmiJob(Siemens.Welrator.Hmi.Utah.Scheduler.HmiJob BaseHmiObject) : base((Siemens.Welrator.Hmi.Utah.Common.Base.IHmiObject) BaseHmiObject)
+        public DeviceProxy_Siemens_Welrator_Hmi_Utah_Scheduler_HmiJob(Siemens.Welrator.Hmi.Utah.Scheduler.HmiJob BaseHmiObject) : base(BaseHmiObject)
         {
             this.baseHmiObject = BaseHmiObject;
         }

@@ -31,7 +31,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     #region base creation
     private  Siemens.Welrator.Hmi.Utah.Tag.HmiTag baseHmiObject;
     public DeviceProxy_Siemens_Welrator_Hmi_Utah_Tag_HmiTag(Siemens.Welrator.Hmi.Utah.Tag.HmiTag BaseHmiObject) : 
-          base((Siemens.Welrator.Hmi.Utah.Common.Base.IHmiObject)BaseHmiObject)
+          base(BaseHmiObject)
     {
       this.baseHmiObject = BaseHmiObject;
     }	
@@ -243,13 +243,13 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 
     #region  AddToParent
     /// <summary>
-    /// Read through the HmiObject base type. This cast throws if the wrapped tag is null.
+    /// Read through the HmiObject base type. This throws if the wrapped tag is null.
     /// </summary>
     public bool AddToParent
     {
       get
       {
-        return ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)baseHmiObject).AddToParent;
+        return baseHmiObject.AddToParent;
       }
     }
     #endregion 
@@ -289,7 +289,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     {
       get
       {
-        return ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)baseHmiObject).CanCut;
+        return baseHmiObject.CanCut;
       }
     }
     #endregion 
@@ -299,7 +299,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     {
       get
       {
-        return ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)baseHmiObject).CanDelete;
+        return baseHmiObject.CanDelete;
       }
     }
     #endregion 
@@ -309,7 +309,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     {
       get
       {
-        return ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)baseHmiObject).CanPaste;
+        return baseHmiObject.CanPaste;
       }
     }
     #endregion 
@@ -319,7 +319,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     {
       get
       {
-        return ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)baseHmiObject).CanReplace;
+        return baseHmiObject.CanReplace;
       }
     }
     #endregion 
@@ -419,7 +419,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     {
       get
       {
-        return ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)baseHmiObject).HasUniqueNames;
+        return baseHmiObject.HasUniqueNames;
       }
     }
     #endregion 
@@ -679,7 +679,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     #region base creation
     private  Siemens.Welrator.Hmi.Utah.Text.HmiDeviceLanguageFontSetting baseHmiObject;
     public DeviceProxy_Siemens_Welrator_Hmi_Utah_Text_HmiDeviceLanguageFontSetting(Siemens.Welrator.Hmi.Utah.Text.HmiDeviceLanguageFontSetting BaseHmiObject) : 
-          base((Siemens.Welrator.Hmi.Utah.Common.Base.IHmiObject)BaseHmiObject)
+          base(BaseHmiObject)
     {
       this.baseHmiObject = BaseHmiObject;
     }	
@@ -762,7 +762,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     #region base creation
     private  Siemens.Welrator.Hmi.Utah.Text.HmiFontList baseHmiObject;
     public DeviceProxy_Siemens_Welrator_Hmi_Utah_Text_HmiFontList(Siemens.Welrator.Hmi.Utah.Text.HmiFontList BaseHmiObject) : 
-          base((Siemens.Welrator.Hmi.Utah.Common.Base.IHmiObject)BaseHmiObject)
+          base(BaseHmiObject)
     {
       this.baseHmiObject = BaseHmiObject;
     }	
@@ -856,7 +856,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     #region base creation
     private  Siemens.Welrator.Hmi.Utah.Text.HmiImage baseHmiObject;
     public DeviceProxy_Siemens_Welrator_Hmi_Utah_Text_HmiImage(Siemens.Welrator.Hmi.Utah.Text.HmiImage BaseHmiObject) : 
-          base((Siemens.Welrator.Hmi.Utah.Common.Base.IHmiObject)BaseHmiObject)
+          base(BaseHmiObject)
     {
       this.baseHmiObject = BaseHmiObject;
     }	
@@ -928,8 +928,8 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 
 
   /// <summary>
-  /// Proxy for an image range entry. Range-specific members cast to HmiTextImageRange, and general
-  /// members cast to HmiObject.
+  /// Proxy for an image range entry. Range-specific members are declared on HmiTextImageRange, and
+  /// general members on HmiObject.
   /// </summary>
   public class DeviceProxy_Siemens_Welrator_Hmi_Utah_Text_HmiImageRange : Siemens.Welrator.Hmi.Utah.Device.DeviceProxy
   {
@@ -937,7 +937,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     #region base creation
     private  Siemens.Welrator.Hmi.Utah.Text.HmiImageRange baseHmiObject;
     public DeviceProxy_Siemens_Welrator_Hmi_Utah_Text_HmiImageRange(Siemens.Welrator.Hmi.Utah.Text.HmiImageRange BaseHmiObject) : 
-          base((Siemens.Welrator.Hmi.Utah.Common.Base.IHmiObject)BaseHmiObject)
+          base(BaseHmiObject)
     {
       this.baseHmiObject = BaseHmiObject;
     }	
@@ -985,12 +985,11 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     {
       get
       {
-        // This cast throws if the wrapped object is not an HmiTextImageRange.
-        return ((Siemens.Welrator.Hmi.Utah.Text.HmiTextImageRange)baseHmiObject).Default;
+        return baseHmiObject.Default;
       }
       set
       {
-        ((Siemens.Welrator.Hmi.Utah.Text.HmiTextImageRange)baseHmiObject).Default = value;
+        baseHmiObject.Default = value;
       }
     }
     #endregion 
@@ -1000,11 +999,11 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     {
       get
       {
-        return ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)baseHmiObject).DisplayNameLocalized;
+        return baseHmiObject.DisplayNameLocalized;
       }
       set
       {
-        ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)baseHmiObject).DisplayNameLocalized = value;
+        baseHmiObject.DisplayNameLocalized = value;
       }
     }
     #endregion 
@@ -1019,11 +1018,11 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     {
       get
       {
-        return ((Siemens.Welrator.Hmi.Utah.Text.HmiTextImageRange)baseHmiObject).EntryHandle;
+        return baseHmiObject.EntryHandle;
       }
       set
       {
-        ((Siemens.Welrator.Hmi.Utah.Text.HmiTextImageRange)baseHmiObject).EntryHandle = value;
+        baseHmiObject.EntryHandle = value;
       }
     }
     #endregion 
@@ -1033,7 +1032,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     {
       get
       {
-        return ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)baseHmiObject).GeneratorAssemblies;
+        return baseHmiObject.GeneratorAssemblies;
       }
     }
     #endregion 
@@ -1043,11 +1042,11 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     {
       get
       {
-        return ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)baseHmiObject).LastModified;
+        return baseHmiObject.LastModified;
       }
       set
       {
-        ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)baseHmiObject).LastModified = value;
+        baseHmiObject.LastModified = value;
       }
     }
     #endregion 
@@ -1062,11 +1061,11 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     {
       get
       {
-        return ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)baseHmiObject).Name;
+        return baseHmiObject.Name;
       }
       set
       {
-        ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)baseHmiObject).Name = value;
+        baseHmiObject.Name = value;
       }
     }
     #endregion 
@@ -1082,11 +1081,11 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     {
       get
       {
-        return ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)baseHmiObject).Parent;
+        return baseHmiObject.Parent;
       }
       set
       {
-        ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)baseHmiObject).Parent = value;
+        baseHmiObject.Parent = value;
       }
     }
     #endregion 
@@ -1102,11 +1101,11 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     {
       get
       {
-        return ((Siemens.Welrator.Hmi.Utah.Text.HmiTextImageRange)baseHmiObject).RangeValue;
+        return baseHmiObject.RangeValue;
       }
       set
       {
-        ((Siemens.Welrator.Hmi.Utah.Text.HmiTextImageRange)baseHmiObject).RangeValue = value;
+        baseHmiObject.RangeValue = value;
       }
     }
     #endregion 

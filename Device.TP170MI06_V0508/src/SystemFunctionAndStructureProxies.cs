@@ -74,8 +74,8 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
     public class DeviceProxy_Siemens_Welrator_Hmi_Utah_Tag_HmiStructure : DeviceProxy {
         
         /// <summary>
-        /// Typed copy of the wrapped structure. Most getters below still cast it to
-        /// HmiDataTypeBase, so they depend on HmiStructure deriving from that type.
+        /// Typed copy of the wrapped structure. Most getters below read members that
+        /// HmiStructure inherits from HmiDataTypeBase.
         /// </summary>
         private Siemens.Welrator.Hmi.Utah.Tag.HmiStructure baseHmiObject;
         
@@ -126,42 +126,42 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
         }
         
         /// <summary>
-        /// The read-only type details from here on are cast to HmiDataTypeBase. They appear in the
+        /// The read-only type details from here on come from HmiDataTypeBase. They appear in the
         /// grid but cannot be edited there.
         /// </summary>
         public System.Int32 AdditionalLength {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).AdditionalLength;
+                return baseHmiObject.AdditionalLength;
             }
         }
         
         public System.Boolean AreaPointerValid {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).AreaPointerValid;
+                return baseHmiObject.AreaPointerValid;
             }
         }
         
         public System.Int32 ArrayCount {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).ArrayCount;
+                return baseHmiObject.ArrayCount;
             }
         }
         
         public System.String AsId {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).AsId;
+                return baseHmiObject.AsId;
             }
         }
         
         public System.String AsTypeId {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).AsTypeId;
+                return baseHmiObject.AsTypeId;
             }
         }
         
         public System.Int32 BitCount {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).BitCount;
+                return baseHmiObject.BitCount;
             }
         }
         
@@ -171,7 +171,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
         [Browsable(false)]
         public System.Int32 ByteCount {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).ByteCount;
+                return baseHmiObject.ByteCount;
             }
         }
         
@@ -194,85 +194,85 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
         
         public System.Char[] DeadCharacters {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).DeadCharacters;
+                return baseHmiObject.DeadCharacters;
             }
         }
         
         public System.String DefaultLimitHigh {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).DefaultLimitHigh;
+                return baseHmiObject.DefaultLimitHigh;
             }
         }
         
         public System.String DefaultLimitHighLow {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).DefaultLimitHighLow;
+                return baseHmiObject.DefaultLimitHighLow;
             }
         }
         
         public System.String DefaultLimitLow {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).DefaultLimitLow;
+                return baseHmiObject.DefaultLimitLow;
             }
         }
         
         public System.String DefaultLimitLowHigh {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).DefaultLimitLowHigh;
+                return baseHmiObject.DefaultLimitLowHigh;
             }
         }
         
         public System.Boolean DefaultLinearScaling {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).DefaultLinearScaling;
+                return baseHmiObject.DefaultLinearScaling;
             }
         }
         
         public System.Double DefaultScalingASValueHigh {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).DefaultScalingASValueHigh;
+                return baseHmiObject.DefaultScalingASValueHigh;
             }
         }
         
         public System.Double DefaultScalingASValueLow {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).DefaultScalingASValueLow;
+                return baseHmiObject.DefaultScalingASValueLow;
             }
         }
         
         public System.Double DefaultScalingOSValueHigh {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).DefaultScalingOSValueHigh;
+                return baseHmiObject.DefaultScalingOSValueHigh;
             }
         }
         
         public System.Double DefaultScalingOSValueLow {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).DefaultScalingOSValueLow;
+                return baseHmiObject.DefaultScalingOSValueLow;
             }
         }
         
         public System.String DefaultStartValue {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).DefaultStartValue;
+                return baseHmiObject.DefaultStartValue;
             }
         }
         
         public System.String DefaultSubstituteValue {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).DefaultSubstituteValue;
+                return baseHmiObject.DefaultSubstituteValue;
             }
         }
         
         public System.Int32 InternalDataType {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).InternalDataType;
+                return baseHmiObject.InternalDataType;
             }
         }
         
         public System.Int32 MaxLength {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).MaxLength;
+                return baseHmiObject.MaxLength;
             }
         }
         
@@ -298,13 +298,13 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
         
         public System.Boolean SupressThousandsSeparator {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).SupressThousandsSeparator;
+                return baseHmiObject.SupressThousandsSeparator;
             }
         }
         
         public Siemens.Welrator.Hmi.Utah.Tag.DataTypeClass TypeClass {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Tag.HmiDataTypeBase)(baseHmiObject)).TypeClass;
+                return baseHmiObject.TypeClass;
             }
         }
     }
