@@ -407,8 +407,7 @@ public class DeviceProxy_Siemens_Welrator_Hmi_Utah_Curve_HmiCurve : DeviceProxy
     {
         get
         {
-            Siemens.Welrator.Hmi.Utah.Curve.TrendType result = this.baseHmiObject.TrendType;
-            return result;
+            return this.baseHmiObject.TrendType;
         }
         set
         {

@@ -79,10 +79,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 	  {
 	    get
 	    {
-	      string retval;
-	  
-	  		retval = "ProTool1";
-	      return( retval );
+	      return "ProTool1";
 	    }
 	  }
     #endregion

@@ -107,11 +107,8 @@ namespace Siemens.Welrator.Hmi.Utah.Device
   		{
   			get
   			{
-  				string retval;
-  
   				// This differs from the group and screen item wrappers, which return "ProTool1".
-  				retval = "ProTool2";
-  				return( retval );
+  				return "ProTool2";
   			}
   		}
     

@@ -76,11 +76,8 @@ namespace Siemens.Welrator.Hmi.Utah.Device
   {
     get
     {
-      string retval;
-  
-  		// The message class wrapper returns "ProTool2" here instead.
-  		retval = "ProTool1";
-      return( retval );
+      // The message class wrapper returns "ProTool2" here instead.
+      return "ProTool1";
     }
   }
   

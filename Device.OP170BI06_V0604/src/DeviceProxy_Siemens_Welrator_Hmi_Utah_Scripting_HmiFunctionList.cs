@@ -309,10 +309,9 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 
         private static System.Guid[] appendGuidListArray(System.Guid[] initArray, System.Guid[] appendArray)
         {
-            System.Guid[] ret = new System.Guid[0];
             // Each call allocates a new array, so for n sources the copying grows roughly with n
             // squared; example: 3 + 2 entries give a new array of 5.
-            ret = new System.Guid[initArray.Length + appendArray.Length];
+            System.Guid[] ret = new System.Guid[initArray.Length + appendArray.Length];
             initArray.CopyTo(ret, 0);
             appendArray.CopyTo(ret, initArray.Length);
             return ret;

@@ -186,8 +186,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         private static Guid[] appendGuidListArray(Guid[] initArray, Guid[] appendArray)
         {
             // Returns a fresh array with init first, then append; neither input is modified.
-            Guid[] mergedArray = new Guid[0];
-            mergedArray = new Guid[initArray.Length + appendArray.Length];
+            Guid[] mergedArray = new Guid[initArray.Length + appendArray.Length];
             initArray.CopyTo(mergedArray, 0);
             appendArray.CopyTo(mergedArray, initArray.Length);
             return mergedArray;
