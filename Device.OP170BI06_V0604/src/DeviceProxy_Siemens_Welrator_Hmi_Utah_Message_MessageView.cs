@@ -144,11 +144,11 @@ namespace Siemens.Welrator.Hmi.Utah.Device
             {
 				// The unboxing cast throws if GetIndexedValue returns null. Any number boxed as
 				// this enum gets through the cast and is screened below.
-				ButtonBarStyles properyValue = (Siemens.Welrator.Hmi.Utah.Message.ButtonBarStyles) GetIndexedValue("ButtonBarStyle", typeof(Siemens.Welrator.Hmi.Utah.Message.ButtonBarStyles));
+				ButtonBarStyles propertyValue = (Siemens.Welrator.Hmi.Utah.Message.ButtonBarStyles) GetIndexedValue("ButtonBarStyle", typeof(Siemens.Welrator.Hmi.Utah.Message.ButtonBarStyles));
 				// GetDefaultValue fills this in through the ref parameter. It is read only after
 				// validation has failed.
 				PropertyResults result = default(PropertyResults);//Get BaseHmiObject[ButtonBarStyle]
-                if (!ButtonBarStyle_IsValid(properyValue))
+                if (!ButtonBarStyle_IsValid(propertyValue))
                 {//use default value
                     object objectValue = 
                         GetDefaultValue("ButtonBarStyle", ref result);
@@ -159,10 +159,10 @@ namespace Siemens.Welrator.Hmi.Utah.Device
                     {
                         // Unboxing cast: a default boxed as ButtonBarStyles or its underlying
                         // integer type passes, and any other type throws InvalidCastException.
-                        properyValue =(Siemens.Welrator.Hmi.Utah.Message.ButtonBarStyles) objectValue; 
+                        propertyValue =(Siemens.Welrator.Hmi.Utah.Message.ButtonBarStyles) objectValue; 
                     }
                 }
-				return properyValue;//return BaseHmiObject[ButtonBarStyle]
+				return propertyValue;//return BaseHmiObject[ButtonBarStyle]
             }
             set
             {///Set BaseHmiObject[ButtonBarStyle] 
@@ -462,9 +462,9 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         {
             get
             {
-				FlashingType properyValue = (Siemens.Welrator.Hmi.Utah.GraphX.FlashingType) GetIndexedValue("Flashing", typeof(Siemens.Welrator.Hmi.Utah.GraphX.FlashingType));
+				FlashingType propertyValue = (Siemens.Welrator.Hmi.Utah.GraphX.FlashingType) GetIndexedValue("Flashing", typeof(Siemens.Welrator.Hmi.Utah.GraphX.FlashingType));
 				PropertyResults result = default(PropertyResults);//Get BaseHmiObject[Flashing]
-                if (!Flashing_IsValid(properyValue))
+                if (!Flashing_IsValid(propertyValue))
                 {//use default value
                     object objectValue = 
                         GetDefaultValue("Flashing", ref result);
@@ -472,10 +472,10 @@ namespace Siemens.Welrator.Hmi.Utah.Device
                     // FlashingType value is returned as stored.
                     if (result != PropertyResults.NoValue)
                     {
-                        properyValue =(Siemens.Welrator.Hmi.Utah.GraphX.FlashingType) objectValue; 
+                        propertyValue =(Siemens.Welrator.Hmi.Utah.GraphX.FlashingType) objectValue; 
                     }
                 }
-				return properyValue;//return BaseHmiObject[Flashing]
+				return propertyValue;//return BaseHmiObject[Flashing]
             }
             set
             {///Set BaseHmiObject[Flashing] 
@@ -750,21 +750,21 @@ namespace Siemens.Welrator.Hmi.Utah.Device
             get
             {
 				// Stored under the key MessageSource, not under the mapped name MessageQueue.
-				MsgSourceType properyValue = (Siemens.Welrator.Hmi.Utah.GraphX.MsgSourceType) GetIndexedValue("MessageSource", typeof(Siemens.Welrator.Hmi.Utah.GraphX.MsgSourceType));
+				MsgSourceType propertyValue = (Siemens.Welrator.Hmi.Utah.GraphX.MsgSourceType) GetIndexedValue("MessageSource", typeof(Siemens.Welrator.Hmi.Utah.GraphX.MsgSourceType));
 				PropertyResults result = default(PropertyResults);//Get BaseHmiObject[MessageSource]
                 // Only the two queue kinds named in the Range attribute pass. Any other stored
                 // source is swapped for the default when one is registered, and left as stored
                 // when none is.
-                if (!MessageSource_IsValid(properyValue))
+                if (!MessageSource_IsValid(propertyValue))
                 {//use default value
                     object objectValue = 
                         GetDefaultValue("MessageSource", ref result);
                     if (result != PropertyResults.NoValue)
                     {
-                        properyValue =(Siemens.Welrator.Hmi.Utah.GraphX.MsgSourceType) objectValue; 
+                        propertyValue =(Siemens.Welrator.Hmi.Utah.GraphX.MsgSourceType) objectValue; 
                     }
                 }
-				return properyValue;//return BaseHmiObject[MessageSource]
+				return propertyValue;//return BaseHmiObject[MessageSource]
             }
             set
             {///Set BaseHmiObject[MessageSource] 
@@ -1298,20 +1298,20 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         {
             get
             {
-				ViewTypes properyValue = (Siemens.Welrator.Hmi.Utah.Message.ViewTypes) GetIndexedValue("ViewType", typeof(Siemens.Welrator.Hmi.Utah.Message.ViewTypes));
+				ViewTypes propertyValue = (Siemens.Welrator.Hmi.Utah.Message.ViewTypes) GetIndexedValue("ViewType", typeof(Siemens.Welrator.Hmi.Utah.Message.ViewTypes));
 				PropertyResults result = default(PropertyResults);//Get BaseHmiObject[ViewType]
                 // An unknown view type falls back to the registered default, and to the raw stored
                 // value when GetDefaultValue reports NoValue.
-                if (!ViewType_IsValid(properyValue))
+                if (!ViewType_IsValid(propertyValue))
                 {//use default value
                     object objectValue = 
                         GetDefaultValue("ViewType", ref result);
                     if (result != PropertyResults.NoValue)
                     {
-                        properyValue =(Siemens.Welrator.Hmi.Utah.Message.ViewTypes) objectValue; 
+                        propertyValue =(Siemens.Welrator.Hmi.Utah.Message.ViewTypes) objectValue; 
                     }
                 }
-				return properyValue;//return BaseHmiObject[ViewType]
+				return propertyValue;//return BaseHmiObject[ViewType]
             }
             set
             {///Set BaseHmiObject[ViewType] 
@@ -1344,18 +1344,18 @@ namespace Siemens.Welrator.Hmi.Utah.Device
             {
 				// Checked against the same three view types as ViewType, but stored under its own
 				// key, so the two properties can hold different values.
-				ViewTypes properyValue = (Siemens.Welrator.Hmi.Utah.Message.ViewTypes) GetIndexedValue("ViewTypeForSaveStream", typeof(Siemens.Welrator.Hmi.Utah.Message.ViewTypes));
+				ViewTypes propertyValue = (Siemens.Welrator.Hmi.Utah.Message.ViewTypes) GetIndexedValue("ViewTypeForSaveStream", typeof(Siemens.Welrator.Hmi.Utah.Message.ViewTypes));
 				PropertyResults result = default(PropertyResults);//Get BaseHmiObject[ViewTypeForSaveStream]
-                if (!ViewTypeForSaveStream_IsValid(properyValue))
+                if (!ViewTypeForSaveStream_IsValid(propertyValue))
                 {//use default value
                     object objectValue = 
                         GetDefaultValue("ViewTypeForSaveStream", ref result);
                     if (result != PropertyResults.NoValue)
                     {
-                        properyValue =(Siemens.Welrator.Hmi.Utah.Message.ViewTypes) objectValue; 
+                        propertyValue =(Siemens.Welrator.Hmi.Utah.Message.ViewTypes) objectValue; 
                     }
                 }
-				return properyValue;//return BaseHmiObject[ViewTypeForSaveStream]
+				return propertyValue;//return BaseHmiObject[ViewTypeForSaveStream]
             }
             set
             {///Set BaseHmiObject[ViewTypeForSaveStream] 

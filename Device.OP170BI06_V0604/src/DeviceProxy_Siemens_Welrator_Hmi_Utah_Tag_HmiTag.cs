@@ -449,8 +449,8 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 		/// </summary>
 		public bool DataType_IsValid(HmiObjectHandle currentValue)
 		{
-			System.String p_str_CV = HmiObjectHandle_Convert("DataType", currentValue);
-			if ((p_str_CV != "String") && (p_str_CV != "Bool") && (p_str_CV != "Char") && (p_str_CV != "Byte") && (p_str_CV != "Int") && (p_str_CV != "UInt") && (p_str_CV != "Long") && (p_str_CV != "ULong") && (p_str_CV != "Int64") && (p_str_CV != "UInt64") && (p_str_CV != "Float") && (p_str_CV != "Double") && (p_str_CV != "Date") && (p_str_CV != "DateTime") && (p_str_CV != "Time") && (p_str_CV != "Timer") && (p_str_CV != "Structure") && (p_str_CV != "Enum"))
+			System.String convertedValue = HmiObjectHandle_Convert("DataType", currentValue);
+			if ((convertedValue != "String") && (convertedValue != "Bool") && (convertedValue != "Char") && (convertedValue != "Byte") && (convertedValue != "Int") && (convertedValue != "UInt") && (convertedValue != "Long") && (convertedValue != "ULong") && (convertedValue != "Int64") && (convertedValue != "UInt64") && (convertedValue != "Float") && (convertedValue != "Double") && (convertedValue != "Date") && (convertedValue != "DateTime") && (convertedValue != "Time") && (convertedValue != "Timer") && (convertedValue != "Structure") && (convertedValue != "Enum"))
 			{
 				return false;
 			}
