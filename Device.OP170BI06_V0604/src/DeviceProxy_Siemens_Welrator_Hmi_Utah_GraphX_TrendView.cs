@@ -510,7 +510,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 		/// </summary>
 		public bool CountVisibleItems_IsValid (int currentValue)
 		{
-			return currentValue >= 1 && currentValue <= 8;
+			return currentValue >= 1 && currentValue <= MaxNrOfCurves;
 		}
 
 
